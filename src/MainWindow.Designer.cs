@@ -898,7 +898,7 @@ namespace ImageSaver
                 {
                     dummy_encoders = dummy_bitmap.GetEncoderParameterList(info.Clsid);
                 }
-                catch (System.NotImplementedException ex)
+                catch (System.Exception ex) when (ex is System.NotImplementedException || ex is System.InvalidOperationException)
                 {
                     txbxDebugLog.Text += "\r\n" + ex.Message + " : GetEncoderParameterList " +
                                                     "for mime type \"" + MIME_CodecString+ "\" is not implemented yet " +
