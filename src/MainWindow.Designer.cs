@@ -321,6 +321,7 @@ namespace ImageSaver
             this.pictPreview.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictPreview.TabIndex = 9;
             this.pictPreview.TabStop = false;
+            this.pictPreview.WaitOnLoad = true;
             // 
             // grpQualitySettings
             // 
@@ -702,7 +703,7 @@ namespace ImageSaver
                 case System.Windows.Forms.Keys.Delete:
                     {
                         while(lstFiles.SelectedIndices.Count > 0)
-                            lstFiles.Items.RemoveAt(lstFiles.SelectedIndices[0]);
+                            lstFiles.Items.RemoveAt(lstFiles.SelectedIndices[lstFiles.SelectedIndices.Count - 1]);
                         tlstpFilesSize.Text = "None Selected";
                         break;
                     }
@@ -943,7 +944,8 @@ namespace ImageSaver
         
         private void lstFiles_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            pictPreview.ImageLocation = (string)lstFiles.SelectedItem;
+            try { pictPreview.ImageLocation = (string)lstFiles.SelectedItem; }
+            catch (System.Exception) { pictPreview.Image = pictPreview.ErrorImage; }
             if(convertingImages == false)
             {
                 if(lstFiles.SelectedItems.Count == 0)
@@ -987,7 +989,7 @@ namespace ImageSaver
             {
                 while (lstFiles.SelectedIndices.Count > 0)
                 {
-                    lstFiles.Items.RemoveAt(lstFiles.SelectedIndices[0]);
+                    lstFiles.Items.RemoveAt(lstFiles.SelectedIndices[lstFiles.SelectedIndices.Count - 1]);
                 }
                 chkRemoveSelected.Checked = false;
                 tlstpFilesSize.Text = "None Selected";
@@ -1236,7 +1238,7 @@ namespace ImageSaver
                 {
                     while (lstFiles.SelectedIndices.Count > 0)
                     {
-                        lstFiles.Items.RemoveAt(lstFiles.SelectedIndices[0]);
+                        lstFiles.Items.RemoveAt(lstFiles.SelectedIndices[lstFiles.SelectedIndices.Count - 1]);
                     }
                 }
                 convertingImages = false;
