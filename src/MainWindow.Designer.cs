@@ -1026,7 +1026,7 @@ namespace ImageSaver
                     foreach (System.Windows.Forms.RadioButton radioButton in grpImgFormats.Controls)
                     {
                         int file_name_extension_Position = source_img_path.LastIndexOf('.');
-                        int save_location_Slash_Position = source_img_path.LastIndexOf('\\');
+                        int save_location_Slash_Position = source_img_path.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                         string savelocation_Directory = source_img_path.Substring(0, source_img_path.Length - (source_img_path.Length - save_location_Slash_Position));
                         string destination_img_path;
 
@@ -1089,7 +1089,7 @@ namespace ImageSaver
                                             //convert to 8 bit gif and then to the Mimetype 
                                             //create .GIF temporarily, so that we can save the file as an 8bitcolor format
                                             txbxDebugLog.Text += "Creating 8bit gif file temporarily & deleting it" + "\r\n";
-                                            temp8BitSourceImg_path = savelocation_Directory + "\\ImageSaverTemp8bit.gif";
+                                            temp8BitSourceImg_path = savelocation_Directory + System.IO.Path.DirectorySeparatorChar + "ImageSaverTemp8bit.gif";
                                             try
                                             {
                                                 System.Drawing.Bitmap tempBitmap = new System.Drawing.Bitmap(img_path);
@@ -1181,7 +1181,7 @@ namespace ImageSaver
 
                                     string destDir = System.IO.Path.GetDirectoryName(destination_img_path);
                                     string destFilename = System.IO.Path.GetFileNameWithoutExtension(destination_img_path);
-                                    string tempFilenameOut = @savelocation_Directory+@"\ImageSaverTempPNGcrush.png ";
+                                    string tempFilenameOut = @savelocation_Directory+System.IO.Path.DirectorySeparatorChar+@"ImageSaverTempPNGcrush.png ";
                                     string pngCrush_command_line = "-reduce \"" + destination_img_path + "\" \"" + tempFilenameOut +"\"";
                                     System.Diagnostics.Process pngcrush = new System.Diagnostics.Process();
                                     pngcrush.StartInfo.FileName = pngcrushExe_path;
