@@ -671,7 +671,7 @@ namespace ImageSaver
                 {
                     string image_file_name = (string)lstFiles.Items[i];
                     System.Diagnostics.Process p1 = new System.Diagnostics.Process();
-                    p1.StartInfo.FileName = "\"explorer.exe\"";
+                    p1.StartInfo.FileName = "explorer.exe";
                     p1.StartInfo.Arguments = "/select,\""+image_file_name+"\"";
                     p1.StartInfo.ErrorDialog = true;
                     try
