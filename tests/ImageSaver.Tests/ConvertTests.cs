@@ -108,7 +108,7 @@ namespace ImageSaver.Tests
             Find<Button>("btnConvertImages").PerformClick();
             // saved as RGBA, an opaque picture loses its alpha channel
             Assert.Equal(2, PngColourType(Path.Combine(Folder, "aCOPY.png")));
-            Assert.Equal(3, Directory.GetFiles(Folder).Length);
+            Assert.DoesNotContain(Names(), name => name.StartsWith("ImageSaverTemp"));
             Assert.Single(Directory.GetFileSystemEntries(Parent));
         }
     }

@@ -29,13 +29,17 @@ namespace ImageSaver.Tests
                 Assert.Contains("Built-in " + codec + " Codec", Log);
             }
             Find<RadioButton>("rdoGIF").Checked = true;
-            Assert.Equal(new[] { 8m, 0m }, new[] { bitDepth.Value, bitDepth.Enabled ? 1m : 0m });
+            Assert.Equal(8, bitDepth.Value);
+            Assert.False(bitDepth.Enabled);
             Find<RadioButton>("rdoTIFF").Checked = true;
-            Assert.Equal(new[] { 24m, 0m }, new[] { bitDepth.Value, bitDepth.Enabled ? 1m : 0m });
+            Assert.Equal(24, bitDepth.Value);
+            Assert.False(bitDepth.Enabled);
             Find<RadioButton>("rdoBMP").Checked = true;
-            Assert.Equal(new[] { 8m, 24m, 1m }, new[] { bitDepth.Minimum, bitDepth.Maximum, bitDepth.Enabled ? 1m : 0m });
+            Assert.Equal(new[] { 8m, 24m }, new[] { bitDepth.Minimum, bitDepth.Maximum });
+            Assert.True(bitDepth.Enabled);
             Find<RadioButton>("rdoPNG").Checked = true;
-            Assert.Equal(new[] { 8m, 32m, 1m }, new[] { bitDepth.Minimum, bitDepth.Maximum, bitDepth.Enabled ? 1m : 0m });
+            Assert.Equal(new[] { 8m, 32m }, new[] { bitDepth.Minimum, bitDepth.Maximum });
+            Assert.True(bitDepth.Enabled);
             Find<RadioButton>("rdoICO").Checked = true;
             Assert.Equal("To ICO", Status("tlstpConversionFormat"));
             Assert.False(Find<GroupBox>("grpQualitySettings").Visible);
