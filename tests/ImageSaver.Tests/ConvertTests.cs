@@ -41,7 +41,7 @@ namespace ImageSaver.Tests
         {
             ListSelected(Picture("a.bmp", ImageFormat.Bmp));
             Find<NumericUpDown>("numwhlBitDepth").Value = 8;
-            Find<Button>("btnConvertImages").PerformClick();
+            ClickConvert();
             Assert.Equal(3, PngColourType(Path.Combine(Folder, "a.png")));
             Assert.Equal(new[] { "a.bmp", "a.png" }, Names());
             Assert.Single(Directory.GetFileSystemEntries(Parent));
@@ -70,7 +70,7 @@ namespace ImageSaver.Tests
             AssertJpeg(Path.Combine(Folder, "a.jpg"));
 
             List.ClearSelected();
-            Find<Button>("btnConvertImages").PerformClick();
+            ClickConvert();
             Assert.Equal("^^ Select the files you want to convert ^^", Log);
         }
 
@@ -93,7 +93,7 @@ namespace ImageSaver.Tests
             Link("/usr/bin/optipng", "optipng.exe");
             Assert.Equal("Use optipng", ChooseOptimiser().Text);
             ListSelected(Picture("a.png", ImageFormat.Png));
-            Find<Button>("btnConvertImages").PerformClick();
+            ClickConvert();
             // saved as RGBA, an opaque two-coloured picture is reduced to indexed colour
             Assert.Equal(3, PngColourType(Path.Combine(Folder, "aCOPY.png")));
         }
@@ -105,7 +105,7 @@ namespace ImageSaver.Tests
             Link("/usr/bin/pngcrush", Environment.GetCommandLineArgs()[1]);
             Assert.Equal("Use pngcrush", ChooseOptimiser().Text);
             ListSelected(Picture("a.png", ImageFormat.Png));
-            Find<Button>("btnConvertImages").PerformClick();
+            ClickConvert();
             // saved as RGBA, an opaque picture loses its alpha channel
             Assert.Equal(2, PngColourType(Path.Combine(Folder, "aCOPY.png")));
             Assert.DoesNotContain(Names(), name => name.StartsWith("ImageSaverTemp"));

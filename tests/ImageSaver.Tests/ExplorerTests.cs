@@ -20,13 +20,13 @@ namespace ImageSaver.Tests
         {
             string path = Picture("a.png", ImageFormat.Png);
             List.Items.Add(path);
-            string stubs = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(stubs, "stubs")))
-                stubs = Path.GetDirectoryName(stubs);
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+                root = Path.GetDirectoryName(root);
             string searchPath = Environment.GetEnvironmentVariable("PATH");
             try
             {
-                Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "stubs") + Path.PathSeparator + searchPath);
+                Environment.SetEnvironmentVariable("PATH", Path.Combine(root, "stubs") + Path.PathSeparator + searchPath);
                 RightClickFirstFile();
                 Assert.StartsWith("Windows Explorer Launched:", Log);
                 Assert.Contains("/select,\"" + path + "\"", Log);

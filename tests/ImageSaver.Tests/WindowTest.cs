@@ -83,10 +83,15 @@ namespace ImageSaver.Tests
                 List.SetSelected(List.Items.Add(path), true);
         }
 
+        protected void ClickConvert()
+        {
+            Find<Button>("btnConvertImages").PerformClick();
+        }
+
         protected void ConvertTo(string format)
         {
             Find<RadioButton>("rdo" + format).Checked = true;
-            Find<Button>("btnConvertImages").PerformClick();
+            ClickConvert();
         }
 
         /// <summary>The colour type in a PNG file's header: 3 is indexed colour.</summary>
