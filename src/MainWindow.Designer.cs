@@ -1126,6 +1126,8 @@ namespace ImageSaver
                                     toolStripProgressBar1.Value = 0;
                                     break;
                                 }
+                                if (MimeType == "image/tiff")//save a plain copy: libgdiplus saves no 8 bit indexed picture, nor some other programs' TIFFs, as TIFF
+                                    using (System.Drawing.Bitmap opened = theBitmap) theBitmap = new System.Drawing.Bitmap(opened);
                                 //save the new image
                                 System.Drawing.Imaging.ImageCodecInfo info = GetImageCodecInfo(MimeType);
                                 theBitmap.Save(destination_img_path, info, encoderWithParamaters);
@@ -1135,7 +1137,7 @@ namespace ImageSaver
                                 //open bitmap
                                 try
                                 {
-                                    theBitmap = new System.Drawing.Bitmap(source_img_path);
+                                    using (System.Drawing.Bitmap opened = new System.Drawing.Bitmap(source_img_path)) theBitmap = new System.Drawing.Bitmap(opened);//a copy: Mono then writes ICO as PNG data, as Windows does
                                 }
                                 catch (System.Exception ex)
                                 {

@@ -48,6 +48,26 @@ namespace ImageSaver.Tests
         }
 
         [Fact]
+        public void GifConvertsToTiff()
+        {
+            ListSelected(Picture("a.gif", ImageFormat.Gif));
+            ConvertTo("TIFF");
+            string path = Path.Combine(Folder, "a.tiff");
+            using (var image = Image.FromFile(path))
+                Assert.Equal(ImageFormat.Tiff, image.RawFormat);
+            Assert.Contains(path, Log);
+        }
+
+        [Fact]
+        public void IcoHoldsPngData()
+        {
+            ListSelected(Picture("a.jpg", ImageFormat.Jpeg));
+            ConvertTo("ICO");
+            using (var image = Image.FromFile(Path.Combine(Folder, "a.ico")))
+                Assert.Equal(ImageFormat.Png, image.RawFormat);
+        }
+
+        [Fact]
         public void ReplacingDeletesOriginalsAndEmptiesTheList()
         {
             string kept = Picture("c.png", ImageFormat.Png);
