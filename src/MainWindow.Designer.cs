@@ -944,6 +944,7 @@ namespace ImageSaver
         
         private void lstFiles_SelectedIndexChanged(object sender, System.EventArgs e)
         {
+            pictPreview.Image = null;
             try { pictPreview.ImageLocation = (string)lstFiles.SelectedItem; }
             catch (System.Exception) { pictPreview.Image = pictPreview.ErrorImage; }
             if(convertingImages == false)
@@ -976,6 +977,7 @@ namespace ImageSaver
                 lstFiles.Items.Clear();
                 chkClearList.Checked = false;
                 pictPreview.ImageLocation = "";
+                pictPreview.Image = null;
                 tlstpFilesSize.Text = "None Selected";
             }
             else

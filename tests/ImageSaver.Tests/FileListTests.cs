@@ -42,6 +42,11 @@ namespace ImageSaver.Tests
             List.ClearSelected();
             List.SetSelected(2, true);
             Assert.Same(Preview.ErrorImage, Preview.Image);
+            Raise(List, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+            Assert.Null(Preview.Image);
+            List.SetSelected(2, true);
+            Find<CheckBox>("chkClearList").Checked = true;
+            Assert.Null(Preview.Image);
         }
 
         [Fact]
