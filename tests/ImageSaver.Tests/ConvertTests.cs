@@ -16,10 +16,10 @@ namespace ImageSaver.Tests
             return Directory.GetFiles(Folder).Select(Path.GetFileName).OrderBy(name => name, StringComparer.Ordinal).ToArray();
         }
 
-        private static void AssertJpeg(string path)
+        private static void AssertFormat(ImageFormat format, string path)
         {
             using (var image = Image.FromFile(path))
-                Assert.Equal(ImageFormat.Jpeg, image.RawFormat);
+                Assert.Equal(format, image.RawFormat);
         }
 
         [Fact]
@@ -31,7 +31,7 @@ namespace ImageSaver.Tests
             foreach (string name in new[] { "a.jpg", "bCOPY.jpg", "c.jpg" })
             {
                 string path = Path.Combine(Folder, name);
-                AssertJpeg(path);
+                AssertFormat(ImageFormat.Jpeg, path);
                 Assert.Contains(path, Log);
             }
         }
@@ -53,8 +53,7 @@ namespace ImageSaver.Tests
             ListSelected(Picture("a.gif", ImageFormat.Gif));
             ConvertTo("TIFF");
             string path = Path.Combine(Folder, "a.tiff");
-            using (var image = Image.FromFile(path))
-                Assert.Equal(ImageFormat.Tiff, image.RawFormat);
+            AssertFormat(ImageFormat.Tiff, path);
             Assert.Contains(path, Log);
         }
 
@@ -63,8 +62,7 @@ namespace ImageSaver.Tests
         {
             ListSelected(Picture("a.jpg", ImageFormat.Jpeg));
             ConvertTo("ICO");
-            using (var image = Image.FromFile(Path.Combine(Folder, "a.ico")))
-                Assert.Equal(ImageFormat.Png, image.RawFormat);
+            AssertFormat(ImageFormat.Png, Path.Combine(Folder, "a.ico"));
         }
 
         [Fact]
@@ -76,7 +74,7 @@ namespace ImageSaver.Tests
             Find<CheckBox>("chkOverWriteFiles").Checked = true;
             ConvertTo("JPG");
             Assert.Equal(new[] { "a.jpg", "b.jpg", "c.png" }, Names());
-            AssertJpeg(Path.Combine(Folder, "a.jpg"));
+            AssertFormat(ImageFormat.Jpeg, Path.Combine(Folder, "a.jpg"));
             Assert.Equal(new object[] { kept }, List.Items.Cast<object>());
         }
 
@@ -87,7 +85,7 @@ namespace ImageSaver.Tests
             ListSelected(bad, Picture("a.bmp", ImageFormat.Bmp));
             ConvertTo("JPG");
             Assert.Contains("Failed to open file " + bad, Log);
-            AssertJpeg(Path.Combine(Folder, "a.jpg"));
+            AssertFormat(ImageFormat.Jpeg, Path.Combine(Folder, "a.jpg"));
 
             List.ClearSelected();
             ClickConvert();
