@@ -904,6 +904,7 @@ namespace ImageSaver
                     txbxDebugLog.Text += "\r\n" + ex.Message + " : GetEncoderParameterList " +
                                                     "for mime type \"" + MIME_CodecString+ "\" is not implemented yet " +
                                                     "in the .NET framework";
+                    dummy_bitmap.Dispose();
                     return;
                 }
                 dummy_bitmap.Dispose();
@@ -917,6 +918,7 @@ namespace ImageSaver
             }
             else
             {
+                dummy_bitmap.Dispose();
                 txbxDebugLog.Text += "Couldn't find ImageCodecInfo for mime type \"" + MIME_CodecString+"\""+"\r\n";
             }
         }
@@ -1132,21 +1134,31 @@ namespace ImageSaver
                                     using (System.Drawing.Bitmap opened = theBitmap) theBitmap = new System.Drawing.Bitmap(opened);
                                 //save the new image
                                 System.Drawing.Imaging.ImageCodecInfo info = GetImageCodecInfo(MimeType);
-                                theBitmap.Save(destination_img_path, info, encoderWithParamaters);
+                                try { theBitmap.Save(destination_img_path, info, encoderWithParamaters); }
+                                catch (System.Exception) { txbxDebugLog.Text += "Failed to save file " + destination_img_path + "\r\n"; theBitmap.Dispose(); break; }
                             }
                             else//no codec required, .net has built in save methods
                             {
                                 //open bitmap
                                 try
                                 {
-                                    using (System.Drawing.Bitmap opened = new System.Drawing.Bitmap(source_img_path)) theBitmap = new System.Drawing.Bitmap(opened);//a copy: Mono then writes ICO as PNG data, as Windows does
+                                    using (System.Drawing.Bitmap opened = new System.Drawing.Bitmap(source_img_path)) theBitmap = new System.Drawing.Bitmap(opened);//a copy: under Mono, an opened picture gives no icon
                                 }
                                 catch (System.Exception ex)
                                 {
                                     txbxDebugLog.Text += "Error opening file " + source_img_path + "\r\n";
                                     break;
                                 }
-                                theBitmap.Save(destination_img_path, imgformat);
+                                try
+                                {
+                                    if (radioButton.Text == rdoICO.Text)//no icon encoder: the Icon class writes the icon file
+                                        using (System.Drawing.Icon icon = System.Drawing.Icon.FromHandle(theBitmap.GetHicon()))
+                                        using (System.IO.Stream icon_file = System.IO.File.Create(destination_img_path))
+                                            icon.Save(icon_file);
+                                    else
+                                        theBitmap.Save(destination_img_path, imgformat);
+                                }
+                                catch (System.Exception) { txbxDebugLog.Text += "Failed to save file " + destination_img_path + "\r\n"; theBitmap.Dispose(); break; }
                                 txbxDebugLog.Text += "Saved with no encoding parameters as a " + MimeType + ":\r\n";
                             }
                             //close the bitmap
@@ -1209,6 +1221,7 @@ namespace ImageSaver
                                     {
                                         txbxDebugLog.Text += ex.Message + "\r\n";
                                     }
+                                    pngcrush.Dispose();
                                 }
                                 else if (((string)chkPNGCrush.Tag).Equals("optipng", System.StringComparison.OrdinalIgnoreCase))
                                 {
@@ -1229,6 +1242,7 @@ namespace ImageSaver
                                     {
                                         txbxDebugLog.Text += ex.Message + "\r\n";
                                     }
+                                    optipng.Dispose();
                                 }
                             }
                             toolStripProgressBar1.ProgressBar.Value = 100;

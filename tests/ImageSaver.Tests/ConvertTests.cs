@@ -58,11 +58,11 @@ namespace ImageSaver.Tests
         }
 
         [Fact]
-        public void IcoHoldsPngData()
+        public void JpgConvertsToIcon()
         {
             ListSelected(Picture("a.jpg", ImageFormat.Jpeg));
             ConvertTo("ICO");
-            AssertFormat(ImageFormat.Png, Path.Combine(Folder, "a.ico"));
+            AssertFormat(ImageFormat.Icon, Path.Combine(Folder, "a.ico"));
         }
 
         [Fact]
