@@ -1356,8 +1356,7 @@ namespace ImageSaver
                 this.Height = this.MinimumSize.Height;
                 this.Width = this.MinimumSize.Width;
 
-                System.Drawing.Point X = this.chkOverWriteFiles.Location;
-                if (X.Y - (this.lstFiles.Location.Y + this.lstFiles.Height) > 30)
+                if (this.chkOverWriteFiles.Location.Y - (this.lstFiles.Location.Y + this.lstFiles.Height) > 30)
                 {
                    this.lstFiles.Height += 20;
                 }
@@ -1388,8 +1387,7 @@ namespace ImageSaver
                     txbxDebugLog.Height = this.txbxDebugLog.MaximumSize.Height;
                     txbxDebugLog.Location = new System.Drawing.Point(debugLogXpos,debugLogYpos+(debugLogHeight - txbxDebugLog.Height));
                     //grow the list if a gap is left above the checkbox
-                    System.Drawing.Point temp_chk_loc = chkOverWriteFiles.Location;
-                    if (temp_chk_loc.Y - (lstFiles.Location.Y + lstFiles.Height) > 30)
+                    if (chkOverWriteFiles.Location.Y - (lstFiles.Location.Y + lstFiles.Height) > 30)
                     {
                         lstFiles.Height += 20;
                     }
@@ -1407,8 +1405,7 @@ namespace ImageSaver
                     chkPictPreviewToggle.Location = new System.Drawing.Point(chkPictPreviewToggle.Location.X, chkPictPreviewToggle.Location.Y - debug_height_original_size);
                     lstFiles.Height -= debug_height_original_size;
                     //grow the list if a gap is left above the checkbox
-                    System.Drawing.Point temp_chk_loc = chkOverWriteFiles.Location;
-                    if (temp_chk_loc.Y - (lstFiles.Location.Y + lstFiles.Height) > 30)
+                    if (chkOverWriteFiles.Location.Y - (lstFiles.Location.Y + lstFiles.Height) > 30)
                     {
                         lstFiles.Height += 20;
                     }
