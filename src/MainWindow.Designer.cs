@@ -1100,7 +1100,7 @@ namespace ImageSaver
                                                 tempBitmap.Save(temp8BitSourceImg_path, System.Drawing.Imaging.ImageFormat.Gif);
                                                 tempBitmap.Dispose();
                                             }
-                                            catch (System.Exception ex)//file not found, or it's not an valid image file, or something!
+                                            catch (System.Exception)//file not found, or it's not an valid image file, or something!
                                             {
 
                                                 txbxDebugLog.Text += "Temp gif conversion: Error opening file " + img_path + "\r\n";
@@ -1124,7 +1124,7 @@ namespace ImageSaver
                                 {
                                     theBitmap = new System.Drawing.Bitmap(source_img_path);
                                 }
-                                catch (System.Exception ex)
+                                catch (System.Exception)
                                 {
                                     txbxDebugLog.Text += "Failed to open file " + source_img_path + "\r\n";
                                     toolStripProgressBar1.Value = 0;
@@ -1144,7 +1144,7 @@ namespace ImageSaver
                                 {
                                     using (System.Drawing.Bitmap opened = new System.Drawing.Bitmap(source_img_path)) theBitmap = new System.Drawing.Bitmap(opened);//a copy: under Mono, an opened picture gives no icon
                                 }
-                                catch (System.Exception ex)
+                                catch (System.Exception)
                                 {
                                     txbxDebugLog.Text += "Error opening file " + source_img_path + "\r\n";
                                     break;
@@ -1195,8 +1195,6 @@ namespace ImageSaver
                                     if (System.Environment.GetCommandLineArgs().Length > 1)
                                         pngcrushExe_path = (string)System.Environment.GetCommandLineArgs().GetValue(1);
 
-                                    string destDir = System.IO.Path.GetDirectoryName(destination_img_path);
-                                    string destFilename = System.IO.Path.GetFileNameWithoutExtension(destination_img_path);
                                     string tempFilenameOut = @savelocation_Directory+System.IO.Path.DirectorySeparatorChar+@"ImageSaverTempPNGcrush.png ";
                                     string pngCrush_command_line = "-reduce \"" + destination_img_path + "\" \"" + tempFilenameOut +"\"";
                                     System.Diagnostics.Process pngcrush = new System.Diagnostics.Process();
