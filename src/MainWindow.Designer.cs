@@ -637,7 +637,7 @@ namespace ImageSaver
             lstFiles.DragEnter += lstFiles_DragEnter;
             lstFiles.DragDrop += lstFiles_DragDrop;
             lstFiles.KeyDown += lstFiles_KeyDown;
-            lstFiles.MouseUp += lstFiles_MouseClick;
+            lstFiles.MouseUp += lstFiles_MouseUp;
             toolTipFileNameBox.SetToolTip(lstFiles,"Right Click on a file's name to open Windows Explorer to it");
             toolTipPNGcrush.SetToolTip(chkPNGCrush, "Runs the resulting .png file through an optimaztion process, which results in a smaller file size.\nAlso results in a longer conversion process.");
             toolTipDebugTextButton.SetToolTip(chkHideLogTxt,"Expand or shrink the log window.");
@@ -654,7 +654,7 @@ namespace ImageSaver
             resize_change_lstbox = new System.Drawing.Point(this.Width, this.Height);
             rdoFileType_CheckedChanged(new object(), new System.EventArgs());
         }
-        private void lstFiles_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void lstFiles_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             if(e.Button == System.Windows.Forms.MouseButtons.Left || e.Button == System.Windows.Forms.MouseButtons.Middle)
             {//left or middle mouse button
